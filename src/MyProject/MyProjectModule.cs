@@ -1,0 +1,188 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace MyProject
+{
+    [Microsoft.VisualBasic.HideModuleName]
+    [Microsoft.VisualBasic.CompilerServices.StandardModule]
+    [System.CodeDom.Compiler.GeneratedCode("MyTemplate", "10.0.0.0")]
+    internal sealed partial class MyProjectModule
+    {
+        private static readonly ThreadSafeObjectProvider<ComputerDevices.MyComputer> computerProvider;
+        private static readonly ThreadSafeObjectProvider<AppStartup.MyApplication> applicationProvider;
+        private static readonly ThreadSafeObjectProvider<Microsoft.VisualBasic.ApplicationServices.User> userProvider;
+        private static readonly ThreadSafeObjectProvider<WebServices2> webServicesProvider;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static MyProjectModule()
+        {
+            EnsureLoaded();
+            computerProvider = new ThreadSafeObjectProvider<ComputerDevices.MyComputer>();
+            applicationProvider = new ThreadSafeObjectProvider<AppStartup.MyApplication>();
+            userProvider = new ThreadSafeObjectProvider<Microsoft.VisualBasic.ApplicationServices.User>();
+            webServicesProvider = new ThreadSafeObjectProvider<WebServices2>();
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("My.Computer")]
+        internal static ComputerDevices.MyComputer Computer
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [DebuggerHidden]
+            get
+            {
+                return computerProvider.GetInstance();
+            }
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("My.Application")]
+        internal static AppStartup.MyApplication Application
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [DebuggerHidden]
+            get
+            {
+                return applicationProvider.GetInstance();
+            }
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("My.User")]
+        internal static Microsoft.VisualBasic.ApplicationServices.User User
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [DebuggerHidden]
+            get
+            {
+                return userProvider.GetInstance();
+            }
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("My.WebServices")]
+        internal static WebServices2 WebServices
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [DebuggerHidden]
+            get
+            {
+                return webServicesProvider.GetInstance();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void EnsureLoaded()
+        {
+            Startup.Bootstrapper.Prepare();
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [Microsoft.VisualBasic.MyGroupCollection("System.Web.Services.Protocols.SoapHttpClientProtocol", "Create__Instance__", "Dispose__Instance__", "")]
+        internal sealed partial class WebServices2
+        {
+            [DebuggerHidden]
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public override bool Equals(object o)
+            {
+                return ObjectEquals(this, GetObjectValue(o));
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [DebuggerHidden]
+            public override int GetHashCode()
+            {
+                return GetObjectHashCode(this);
+            }
+
+            [DebuggerHidden]
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal Type GetWrappedType()
+            {
+                return GetTypeFromHandle(typeof(WebServices2).TypeHandle);
+            }
+
+            [DebuggerHidden]
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public override string ToString()
+            {
+                return (string)ObjectToString(this);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [DebuggerHidden]
+            private void DisposeInstance<T>(ref T instance)
+            {
+                instance = default(T);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            [DebuggerHidden]
+            public WebServices2()
+            {
+                EnsureInitialized();
+                aSMO4SmLiBNDjkFyTd(this);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static object GetObjectValue(object o)
+            {
+                return System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static bool ObjectEquals(object o, object other)
+            {
+                return o.Equals(other);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static int GetObjectHashCode(object o)
+            {
+                return o.GetHashCode();
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static Type GetTypeFromHandle(RuntimeTypeHandle o)
+            {
+                return Type.GetTypeFromHandle(o);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static object ObjectToString(object o)
+            {
+                return o.ToString();
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static void EnsureInitialized()
+            {
+                Startup.Bootstrapper.Prepare();
+            }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.Runtime.InteropServices.ComVisible(false)]
+        internal sealed class ThreadSafeObjectProvider<T> where T : new()
+        {
+            private readonly Microsoft.VisualBasic.MyServices.Internal.ContextValue<T> context;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.SpecialName]
+            [DebuggerHidden]
+            internal T GetInstance()
+            {
+                T o = context.Value;
+                if ((object)o == null)
+                {
+                    o = System.Activator.CreateInstance<T>();
+                    context.Value = o;
+                }
+
+                return o;
+            }
+        }
+    }
+}
