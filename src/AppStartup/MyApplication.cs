@@ -13,7 +13,6 @@ namespace AppStartup
         public MyApplication()
         {
             InitializeApplication();
-            atZZL2MMs00Fwt7vFe(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,7 +17,6 @@ namespace ComputerDevices
         public MyComputer()
         {
             InitializeComputer();
-            j(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

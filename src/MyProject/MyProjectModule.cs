@@ -124,7 +124,6 @@ namespace MyProject
             public WebServices2()
             {
                 EnsureInitialized();
-                aSMO4SmLiBNDjkFyTd(this);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -168,7 +167,7 @@ namespace MyProject
         [System.Runtime.InteropServices.ComVisible(false)]
         internal sealed class ThreadSafeObjectProvider<T> where T : new()
         {
-            private readonly Microsoft.VisualBasic.MyServices.Internal.ContextValue<T> context;
+            private readonly Microsoft.VisualBasic.MyServices.Internal.ContextValue<T> context = new Microsoft.VisualBasic.MyServices.Internal.ContextValue<T>();
             [MethodImpl(MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]
             [DebuggerHidden]

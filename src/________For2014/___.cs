@@ -19,7 +19,6 @@ namespace 多重引用匿名块_For2014
 		public 初始化()
         {
 			EnsureStartupLoaded();
-			n(this);
 			appDirectory = (string)GetDirectoryPath(GetAppInfo(GetApplicationProperty()));
         }
 
