@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using Xunit;
 
@@ -42,5 +43,11 @@ public class PluginTests
         Assert.Same(computer, MyProject.MyProjectModule.Computer);
         Assert.NotNull(other);
         Assert.NotSame(computer, other);
+
+        MyProject.MyProjectModule.WebServices2 webServices = MyProject.MyProjectModule.WebServices;
+        Assert.True(webServices.Equals(webServices));
+        Assert.False(webServices.Equals(computer));
+        Assert.Equal(RuntimeHelpers.GetHashCode(webServices), webServices.GetHashCode());
+        Assert.Equal(typeof(MyProject.MyProjectModule.WebServices2).ToString(), webServices.ToString());
     }
 }

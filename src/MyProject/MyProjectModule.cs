@@ -84,7 +84,7 @@ namespace MyProject
             [MethodImpl(MethodImplOptions.NoInlining)]
             public override bool Equals(object o)
             {
-                return ObjectEquals(this, GetObjectValue(o));
+                return base.Equals(GetObjectValue(o));
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -92,7 +92,7 @@ namespace MyProject
             [DebuggerHidden]
             public override int GetHashCode()
             {
-                return GetObjectHashCode(this);
+                return base.GetHashCode();
             }
 
             [DebuggerHidden]
@@ -108,7 +108,7 @@ namespace MyProject
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override string ToString()
             {
-                return (string)ObjectToString(this);
+                return base.ToString();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
