@@ -27,12 +27,12 @@ namespace 多重引用匿名块_For2014
 		public void Initialize()
         {
 			Autodesk.AutoCAD.ApplicationServices.Document document = (Autodesk.AutoCAD.ApplicationServices.Document)GetActiveDocument(GetDocumentManager());
-			WriteEditorMessage(GetEditor(document), UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.bVBddOrX8(0));
-			WriteEditorMessage(GetEditor(document), UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.bVBddOrX8(62));
-			WriteEditorMessage(GetEditor(document), UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.bVBddOrX8(92));
-			WriteEditorMessage(GetEditor(document), UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.bVBddOrX8(122));
-			WriteEditorMessage(GetEditor(document), UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.bVBddOrX8(174));
-			WriteEditorMessage(GetEditor(document), UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.bVBddOrX8(240));
+			WriteEditorMessage(GetEditor(document), Startup.StringTable.GetString(0));
+			WriteEditorMessage(GetEditor(document), Startup.StringTable.GetString(62));
+			WriteEditorMessage(GetEditor(document), Startup.StringTable.GetString(92));
+			WriteEditorMessage(GetEditor(document), Startup.StringTable.GetString(122));
+			WriteEditorMessage(GetEditor(document), Startup.StringTable.GetString(174));
+			WriteEditorMessage(GetEditor(document), Startup.StringTable.GetString(240));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

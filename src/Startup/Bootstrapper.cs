@@ -12,16 +12,16 @@ namespace Startup
         {
             lock (sync)
             {
-                if (UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.table != null)
+                if (StringTable.table != null)
                 {
                     return;
                 }
 
-                using (Stream stream = typeof(Bootstrapper).Assembly.GetManifestResourceStream("UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.bin"))
+                using (Stream stream = typeof(Bootstrapper).Assembly.GetManifestResourceStream("Startup.StringTable.bin"))
                 using (MemoryStream memory = new MemoryStream())
                 {
                     stream.CopyTo(memory);
-                    UskLNU8DI9hsUvw8DZ.dtdhQlT6my5hmd3ksf.table = memory.ToArray();
+                    StringTable.table = memory.ToArray();
                 }
             }
         }

@@ -2,14 +2,14 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Text;
 
-namespace UskLNU8DI9hsUvw8DZ
+namespace Startup
 {
-    internal static class dtdhQlT6my5hmd3ksf
+    internal static class StringTable
     {
         internal static byte[] table;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static string bVBddOrX8(int offset)
+        internal static string GetString(int offset)
         {
             return Encoding.Unicode.GetString(table, offset + 4, BitConverter.ToInt32(table, offset));
         }
