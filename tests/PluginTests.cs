@@ -44,10 +44,10 @@ public class PluginTests
         Assert.NotNull(other);
         Assert.NotSame(computer, other);
 
-        MyProject.MyProjectModule.WebServices2 webServices = MyProject.MyProjectModule.WebServices;
+        MyProject.MyProjectModule.MyWebServices webServices = MyProject.MyProjectModule.WebServices;
         Assert.True(webServices.Equals(webServices));
         Assert.False(webServices.Equals(computer));
         Assert.Equal(RuntimeHelpers.GetHashCode(webServices), webServices.GetHashCode());
-        Assert.Equal(typeof(MyProject.MyProjectModule.WebServices2).ToString(), webServices.ToString());
+        Assert.Equal(typeof(MyProject.MyProjectModule.MyWebServices).ToString(), webServices.ToString());
     }
 }

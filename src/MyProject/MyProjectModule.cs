@@ -13,7 +13,7 @@ namespace MyProject
         private static readonly ThreadSafeObjectProvider<ComputerDevices.MyComputer> computerProvider;
         private static readonly ThreadSafeObjectProvider<AppStartup.MyApplication> applicationProvider;
         private static readonly ThreadSafeObjectProvider<Microsoft.VisualBasic.ApplicationServices.User> userProvider;
-        private static readonly ThreadSafeObjectProvider<WebServices2> webServicesProvider;
+        private static readonly ThreadSafeObjectProvider<MyWebServices> webServicesProvider;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static MyProjectModule()
@@ -22,7 +22,7 @@ namespace MyProject
             computerProvider = new ThreadSafeObjectProvider<ComputerDevices.MyComputer>();
             applicationProvider = new ThreadSafeObjectProvider<AppStartup.MyApplication>();
             userProvider = new ThreadSafeObjectProvider<Microsoft.VisualBasic.ApplicationServices.User>();
-            webServicesProvider = new ThreadSafeObjectProvider<WebServices2>();
+            webServicesProvider = new ThreadSafeObjectProvider<MyWebServices>();
         }
 
         [System.ComponentModel.Design.HelpKeyword("My.Computer")]
@@ -59,7 +59,7 @@ namespace MyProject
         }
 
         [System.ComponentModel.Design.HelpKeyword("My.WebServices")]
-        internal static WebServices2 WebServices
+        internal static MyWebServices WebServices
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [DebuggerHidden]
@@ -77,7 +77,7 @@ namespace MyProject
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.VisualBasic.MyGroupCollection("System.Web.Services.Protocols.SoapHttpClientProtocol", "Create__Instance__", "Dispose__Instance__", "")]
-        internal sealed partial class WebServices2
+        internal sealed partial class MyWebServices
         {
             [DebuggerHidden]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -100,7 +100,7 @@ namespace MyProject
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal Type GetWrappedType()
             {
-                return GetTypeFromHandle(typeof(WebServices2).TypeHandle);
+                return GetTypeFromHandle(typeof(MyWebServices).TypeHandle);
             }
 
             [DebuggerHidden]
@@ -121,7 +121,7 @@ namespace MyProject
             [MethodImpl(MethodImplOptions.NoInlining)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
-            public WebServices2()
+            public MyWebServices()
             {
                 EnsureInitialized();
             }
