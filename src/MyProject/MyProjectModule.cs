@@ -174,7 +174,7 @@ namespace MyProject
             internal T GetInstance()
             {
                 T o = context.Value;
-                if ((object)o == null)
+                if (o == null)
                 {
                     o = System.Activator.CreateInstance<T>();
                     context.Value = o;
